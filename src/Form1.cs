@@ -822,6 +822,30 @@ namespace _3_operazioniSpesaT
         }
 
         /// <summary>
+        /// Asks quesito until the answer equals giusto, spaces around it and letter case aside.
+        /// A right answer adds a point; any other answer, an empty one included, adds an error
+        /// and the same question is asked again. In the demo (prova = 1) the box comes filled
+        /// with the expected answer.
+        /// </summary>
+        public void ControllaRisposta()
+        {
+            Label7.Text = quesito;
+            Label1.Text = questoProb;
+            Label6.Text = "PUNTI: " + Conversions.ToString( PUNTI );
+            while (true)
+            {
+                risposta = Interaction.InputBox( quesito, "", prova == 1 ? giusto : "" );
+                if (Operators.CompareString( Strings.Trim( risposta ), Strings.Trim( giusto ), true ) == 0)
+                    break;
+                ERRORE = checked(ERRORE + 1);
+                Label4.Text = "ERRORI: " + Conversions.ToString( ERRORE );
+                Label4.Visible = true;
+            }
+            PUNTI = checked(PUNTI + 1);
+            Label6.Text = "PUNTI: " + Conversions.ToString( PUNTI );
+        }
+
+        /// <summary>
         /// Hides the schema and status controls between problems. Button1 stays hidden because the
         /// loop continues inside the same click.
         /// </summary>
