@@ -659,7 +659,8 @@ namespace _3_operazioniSpesaT
             {
                 Button1.Visible = false;
                 Label9.Visible = false;
-                // prova is set in this branch. Its value is not read in the handlers shown.
+                // In the demo (prova = 1) ControllaRisposta fills each answer box with the
+                // expected answer.
                 prova = 1;
                 Button2.Text = " QUESTO SOFTWARE E' IN FORMA\r\n DEMO \r\nPER AVERE IL SW INTERATTIVO CONTATTARE\r\n MARCO BIANCHI\r\ncontatti@insegnante.example\r\nIN QUESTA FORMA E' COMUNQUE \r\nESPLORABILE\r\nE ANCHE UTILIZZABILE NELLA LEZIONE\r\nCON LIM O PROIETTORE";
             }
