@@ -295,15 +295,14 @@ namespace _3_operazioniSpesaT
                 // The handler is detached from the old control before the field is replaced, then
                 // attached to the new one. This way a reassigned button neither keeps firing nor
                 // fires twice.
-                EventHandler value2 = new EventHandler(Button1_Click);
                 if (this._Button1 != null)
                 {
-                    this._Button1.Click -= value2;
+                    this._Button1.Click -= Button1_Click;
                 }
                 this._Button1 = value;
                 if (this._Button1 != null)
                 {
-                    this._Button1.Click += value2;
+                    this._Button1.Click += Button1_Click;
                 }
             }
         }
@@ -396,15 +395,14 @@ namespace _3_operazioniSpesaT
             {
                 // Same rewiring as for Button1: the exit handler follows whichever control is
                 // stored in the field.
-                EventHandler value2 = new EventHandler(btnEsco_Click);
                 if (this._btnEsco != null)
                 {
-                    this._btnEsco.Click -= value2;
+                    this._btnEsco.Click -= btnEsco_Click;
                 }
                 this._btnEsco = value;
                 if (this._btnEsco != null)
                 {
-                    this._btnEsco.Click += value2;
+                    this._btnEsco.Click += btnEsco_Click;
                 }
             }
         }
@@ -481,15 +479,14 @@ namespace _3_operazioniSpesaT
             set
             {
                 // Same rewiring, for the button that shows the notice panel.
-                EventHandler value2 = new EventHandler(Button2_Click);
                 if (this._Button2 != null)
                 {
-                    this._Button2.Click -= value2;
+                    this._Button2.Click -= Button2_Click;
                 }
                 this._Button2 = value;
                 if (this._Button2 != null)
                 {
-                    this._Button2.Click += value2;
+                    this._Button2.Click += Button2_Click;
                 }
             }
         }
