@@ -548,17 +548,14 @@ namespace _3_operazioniSpesaT
         {
             // Keeps weak references to every created form. Dead entries are compacted out only
             // when the list is full, so the list does not grow on every construction.
-            List<System.WeakReference> obj = __ENCList;
-            lock (obj)
+            lock (__ENCList)
             {
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     int index = 0;
-                    int loopTo = __ENCList.Count - 1;
-                    for (int i = 0; i <= loopTo; i++)
+                    for (int i = 0; i < __ENCList.Count; i++)
                     {
-                        var r = __ENCList[i];
-                        if (r.IsAlive)
+                        if (__ENCList[i].IsAlive)
                         {
                             if (i != index)
                                 __ENCList[index] = __ENCList[i];
@@ -570,7 +567,7 @@ namespace _3_operazioniSpesaT
                     // compaction runs again only when the list fills up again.
                     __ENCList.Capacity = __ENCList.Count;
                 }
-                __ENCList.Add(new System.WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new System.WeakReference(value));
             }
         }
         List<string> paroleProblema1;
