@@ -82,7 +82,7 @@ namespace _3_operazioniSpesaT
             this.SuspendLayout();
             this.lbSchema1.AutoSize = true;
             this.lbSchema1.BackColor = Color.Snow;
-            this.lbSchema1.Font = new Font("Microsoft Sans Serif", 20.25F, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.lbSchema1.Font = new Font("Microsoft Sans Serif", 20.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lbSchema1.Location = new Point(135, 137);
             this.lbSchema1.Margin = new Padding(8, 0, 8, 0);
             this.lbSchema1.Name = "lbSchema1";
@@ -92,7 +92,7 @@ namespace _3_operazioniSpesaT
             this.lbSchema1.Visible = false;
             this.lbSchema2.AutoSize = true;
             this.lbSchema2.BackColor = Color.MistyRose;
-            this.lbSchema2.Font = new Font("Microsoft Sans Serif", 20.25F, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.lbSchema2.Font = new Font("Microsoft Sans Serif", 20.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lbSchema2.Location = new Point(146, 324);
             this.lbSchema2.Margin = new Padding(8, 0, 8, 0);
             this.lbSchema2.Name = "lbSchema2";
@@ -102,7 +102,7 @@ namespace _3_operazioniSpesaT
             this.lbSchema2.Visible = false;
             this.lbSchema3.AutoSize = true;
             this.lbSchema3.BackColor = Color.MistyRose;
-            this.lbSchema3.Font = new Font("Microsoft Sans Serif", 20.25F, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.lbSchema3.Font = new Font("Microsoft Sans Serif", 20.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lbSchema3.Location = new Point(146, 538);
             this.lbSchema3.Margin = new Padding(8, 0, 8, 0);
             this.lbSchema3.Name = "lbSchema3";
@@ -118,7 +118,7 @@ namespace _3_operazioniSpesaT
             this.Button1.Text = "             PROGETTO RHODA\r\n\r\nTI PROPONGO UN PROBLEMA A TRE OPERAZIONI\r\n\r\nSU SCHEMI LOGICI TOP DOWN\r\n\r\n          CLICCA";
             this.Button1.UseVisualStyleBackColor = true;
             this.Label4.AutoSize = true;
-            this.Label4.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label4.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.Label4.ForeColor = Color.DarkOliveGreen;
             this.Label4.Location = new Point(79, 692);
             this.Label4.Margin = new Padding(8, 0, 8, 0);
@@ -128,7 +128,7 @@ namespace _3_operazioniSpesaT
             this.Label4.Text = " label4ERRORI";
             this.Label4.Visible = false;
             this.Label5.AutoSize = true;
-            this.Label5.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label5.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.Label5.Location = new Point(724, 278);
             this.Label5.Margin = new Padding(8, 0, 8, 0);
             this.Label5.Name = "Label5";
@@ -137,7 +137,7 @@ namespace _3_operazioniSpesaT
             this.Label5.Text = "label5-22 demo";
             this.Label5.Visible = false;
             this.Label6.AutoSize = true;
-            this.Label6.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label6.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.Label6.Location = new Point(630, 676);
             this.Label6.Margin = new Padding(8, 0, 8, 0);
             this.Label6.Name = "Label6";
@@ -147,7 +147,7 @@ namespace _3_operazioniSpesaT
             this.Label6.Visible = false;
             this.Label7.AutoSize = true;
             this.Label7.BackColor = Color.SandyBrown;
-            this.Label7.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label7.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.Label7.Location = new Point(701, 47);
             this.Label7.Margin = new Padding(8, 0, 8, 0);
             this.Label7.Name = "Label7";
@@ -156,7 +156,7 @@ namespace _3_operazioniSpesaT
             this.Label7.Text = "Label7-21";
             this.Label7.Visible = false;
             this.Label1.AutoSize = true;
-            this.Label1.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label1.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.Label1.Location = new Point(450, 676);
             this.Label1.Margin = new Padding(8, 0, 8, 0);
             this.Label1.Name = "Label1";
@@ -228,7 +228,7 @@ namespace _3_operazioniSpesaT
             this.Controls.Add(this.lbSchema3);
             this.Controls.Add(this.lbSchema2);
             this.Controls.Add(this.lbSchema1);
-            this.Font = new Font("Microsoft Sans Serif", 18F, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Font = new Font("Microsoft Sans Serif", 18F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.Margin = new Padding(8, 7, 8, 7);
             this.Name = "Form1";
             this.Text = "PROGETTO RHODA **** PROBLEMI A TRE OPERAZIONI N 1";
